@@ -401,7 +401,7 @@ namespace Demo
         {
             // {1} and {2} are the credit range joined by an encoded comma, {3} is the result
             // offset, and {4} is the online-only switch.
-            string strUrl = "https://shopsearch.taobao.com/search?app=shopsearch&q={0}&ratesum={1}%2C{2}&s={3}&olu={4}";
+            string strUrl = ReadConfig("ShopSearchUrl") + "?app=shopsearch&q={0}&ratesum={1}%2C{2}&s={3}&olu={4}";
             string url = string.Empty;
             if (bOnline)
             {
@@ -904,7 +904,7 @@ namespace Demo
                 {
                     // The seller's status image is downloaded and hashed for every shop. Only an
                     // exact match with the online hash counts as online.
-                    string strBuf = HttpFunHelper.GetBmpMD5(string.Format("http://amos.alicdn.com/realonline.aw?v=2&uid={0}&site=cntaobao&s=1&charset=utf-8",
+                    string strBuf = HttpFunHelper.GetBmpMD5(string.Format(ReadConfig("OnlineStatusUrl") + "?v=2&uid={0}&site=cntaobao&s=1&charset=utf-8",
                         listData[i].strWangName)) == Str_C.strMD5OnLine ? "点我对话<-在线" : "点我对话<-不在线";//获取旺旺是否在线
                     // With "online only" checked, offline sellers are skipped and get no row
                     // number.
