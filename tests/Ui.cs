@@ -46,6 +46,12 @@ namespace Demo.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
         }
 
+        public static void ClickCell(DataGridView dgv, string strColumn, int iRow)
+        {
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellEventArgs(dgv.Columns[strColumn].Index, iRow) });
+        }
+
         public static string State(Form form)
         {
             return Find<StatusStrip>(form, "statusStrip1").Items["statetxt"].Text;
