@@ -113,9 +113,10 @@ namespace Demo
             if (strNumber.Length == 0) return false;
             foreach (char c in strNumber)
             {
-                if (!Char.IsNumber(c)) return false;
+                if (c < '0' || c > '9') return false;
             }
-            return true;
+            int iNumber;
+            return int.TryParse(strNumber, out iNumber);
         }
         private bool CheckInput()
         {

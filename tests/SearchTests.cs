@@ -68,6 +68,8 @@ namespace Demo.Tests
         [InlineData("绿茶", "0", "x")]
         [InlineData("绿茶", "5", "2")]
         [InlineData(null, "0", "501")]
+        [InlineData(null, "0", "12345678901")]
+        [InlineData(null, "\uFF10", "5")]
         public void BadSettings_AreRefusedAndNothingStarts(string strKey, string strPage1, string strPage2)
         {
             using (FrmMain frm = Ui.OpenMain())
