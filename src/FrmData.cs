@@ -73,11 +73,11 @@ namespace Demo
             SQLiteDBHelper sqldb = new SQLiteDBHelper();
             string sql = string.Format(strSQL_DeleteLine, dgvdlg.CurrentRow.Cells[0].Value);
             int iRetVal = sqldb.ExecuteNonQuery(sql);
-            // The grid is reloaded only when rows were removed, but the status line always shows
-            // the count, including 0.
+            // The grid is reloaded only when rows were removed; the status line shows the count,
+            // including 0, or the failure.
             if (iRetVal>0)
                 ReadData();
-            statetxt.Text = string.Format("删除了{0}条数据!", iRetVal);
+            statetxt.Text = iRetVal < 0 ? "删除失败!" : string.Format("删除了{0}条数据!", iRetVal);
         }
 
         private void btndeleteall_Click(object sender, EventArgs e) {
@@ -95,7 +95,7 @@ namespace Demo
             int iRetVal = sqldb.ExecuteNonQuery(sql);
             if (iRetVal>0)
                 ReadData();
-            statetxt.Text = string.Format("删除了{0}条数据!", iRetVal);
+            statetxt.Text = iRetVal < 0 ? "删除失败!" : string.Format("删除了{0}条数据!", iRetVal);
         }
 
         private void btnhelp_Click(object sender, EventArgs e) {

@@ -259,7 +259,7 @@ namespace Demo
                     myFuns.WangWangDlg(string.Format("aliim:sendmsg?&touid=cntaobao{0}&siteid=cntaobao", dgv_ww_id.Value.ToString()));
                     if (iSoftState == 1 && chkdlg.Checked)
                     {
-                        if (InsertLine(strSQL) == 0) stateinsert.Text = "写入联系过出错!";
+                        if (InsertLine(strSQL) <= 0) stateinsert.Text = "写入联系过出错!";
                         else stateinsert.Text = "写入联系过+1";
                     }
                     break;
@@ -268,7 +268,7 @@ namespace Demo
                     System.Diagnostics.Process.Start(dgv_url_link.Value.ToString());
                     if (iSoftState == 1 && chkurl.Checked)
                     {
-                        if (InsertLine(strSQL) == 0) stateinsert.Text = "写入联系过出错!";
+                        if (InsertLine(strSQL) <= 0) stateinsert.Text = "写入联系过出错!";
                         else stateinsert.Text = "写入联系过+1";
                     }
                     break;

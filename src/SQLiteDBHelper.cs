@@ -29,8 +29,8 @@ namespace Demo
             catch (Exception)
             {
                 objSQLiteConnection.Close();
-                // Failure returns 0, same as a statement matching no rows.
-                return 0;
+                // Failure returns -1, apart from 0 for a statement matching no rows.
+                return -1;
             }
             objSQLiteConnection.Close();
 

@@ -694,7 +694,7 @@ namespace Demo
         /// 插入数据（插入旺旺联系记录）
         /// </summary>
         /// <param name="strCmdTxt">sql语句</param>
-        /// <returns>1：插入成功 0:插入失败</returns>
+        /// <returns>1：插入成功 -1:插入失败</returns>
         public int InsertLine(string strCmdTxt)
         {
             // Returns the affected row count from ExecuteNonQuery.

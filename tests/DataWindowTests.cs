@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -71,6 +72,21 @@ namespace Demo.Tests
                 Assert.Equal(0, dgv.Rows.Count);
                 Assert.Equal("0", data.lbcount.Text);
                 Assert.Equal("103", Ui.Sql("SELECT 店id FROM [T已联系]"));
+            }
+        }
+
+        [Fact]
+        public void PaidEdition_DeleteOnALockedDatabase_SaysItFailed()
+        {
+            using (FrmData data = OpenData())
+            using (SQLiteConnection conn = new SQLiteConnection("Data Source=myDataBase.db"))
+            {
+                FrmMain.iSoftState = 1;
+                conn.Open();
+                // Another program is writing to the database.
+                new SQLiteCommand("BEGIN EXCLUSIVE", conn).ExecuteNonQuery();
+                Ui.Modal(() => Ui.Click(data, "btndeleteall"), DialogResult.Yes);
+                Assert.Equal("删除失败!", data.statetxt.Text);
             }
         }
     }
