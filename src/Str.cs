@@ -787,6 +787,7 @@ namespace Demo
         private object objLockUrl;//队列线程锁
 
         private int iIndex;//编号
+        private int iWorkers;//未结束的线程数
 
         /// <summary>
         /// 相关对象赋默认值
@@ -840,6 +841,7 @@ namespace Demo
                 // empty before the pages are loaded.
                 QueueUrl.Enqueue(url);
             }
+            iWorkers = iThCount;
             for (int i = 0; i < iThCount; i++)
             {
                 // Starts iThCount workers. Each one exits on its own when the queue is empty or
@@ -855,10 +857,10 @@ namespace Demo
         {
             while (true)
             {
-                // Every worker runs this finishing block as it exits, so the status text is
-                // rewritten once per worker.
+                // Only the last worker to exit runs this finishing block, once every page is done.
                 if (frmMain.bIsStop || QueueUrl.Count <= 0)
                 {
+                    if (Interlocked.Decrement(ref iWorkers) > 0) return;
                     frmMain.Invoke(new Action(() =>
                     {
                         frmMain.btnstart.Enabled = true;

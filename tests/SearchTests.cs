@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -95,6 +96,30 @@ namespace Demo.Tests
                 Ui.WaitFor(() => frm.btnstart.Enabled, 5000);
                 Assert.StartsWith("完成!", frm.statetxt.Text);
                 Assert.True(frm.ProgressBar1.Value < 100, frm.ProgressBar1.Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void PaidEdition_ManyWorkers_FinishOnlyWhenEveryPageIsDone()
+        {
+            using (FrmMain frm = Ui.OpenMain())
+            {
+                FrmMain.iSoftState = 1;
+                Ui.Find<CheckBox>(frm, "chkThread").Checked = true;
+                int iRowsAtFinish = -1;
+                frm.btnstart.EnabledChanged += (s, e) => { if (frm.btnstart.Enabled) iRowsAtFinish = frm.dgv.Rows.Count; };
+                // The first shop's row is slow to show, so the worker of the empty page 1 ends first.
+                frm.dgv.RowsAdded += (s, e) =>
+                {
+                    if (e.RowIndex > 0) return;
+                    Ui.WaitFor(() => frm.ProgressBar1.Value == 1);
+                    Stopwatch sw = Stopwatch.StartNew();
+                    Ui.WaitFor(() => sw.ElapsedMilliseconds > 300);
+                };
+                Search(frm, "绿茶", "0", "1");
+                Ui.WaitFor(() => frm.btnstart.Enabled);
+                Assert.Equal(3, iRowsAtFinish);
+                Assert.Equal(2, frm.ProgressBar1.Value);
             }
         }
 
