@@ -873,12 +873,13 @@ namespace Demo
                 }
                 string strURL = string.Empty;
                 // Count is checked again inside the lock because another worker may take the last
-                // URL between the outer check and this lock.
+                // URL between the outer check and this lock; then this one goes back to exit.
                 lock (objLockUrl)
                 {
                     if (QueueUrl.Count > 0)
                         strURL = QueueUrl.Dequeue().ToString();
                 }
+                if (strURL == string.Empty) continue;
                 string key = string.Empty;
                 List<string> listBuf = this.GetShopCode(strURL, out key);//获取店铺内容集合
                 List<Data_C> listData = this.GetShopInfo(listBuf, key);//获取店铺相关信息
