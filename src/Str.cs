@@ -399,8 +399,10 @@ namespace Demo
         /// <returns>组合链接</returns>
         protected string CombinUrl(string strKey, int iLv1, int iLv2, int iPage, bool bOnline)
         {
-            // {1} and {2} are the credit range joined by an encoded comma, {3} is the result
-            // offset, and {4} is the online-only switch.
+            // {0} is the keyword, encoded so that an &, # or space stays inside q, {1} and {2} are
+            // the credit range joined by an encoded comma, {3} is the result offset, and {4} is
+            // the online-only switch.
+            strKey = Uri.EscapeDataString(strKey);
             string strUrl = ReadConfig("ShopSearchUrl") + "?app=shopsearch&q={0}&ratesum={1}%2C{2}&s={3}&olu={4}";
             string url = string.Empty;
             if (bOnline)
