@@ -495,6 +495,7 @@ namespace Demo
                 System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
                 System.IO.Stream stream = web.OpenRead(strBmpUrl);
                 byte[] md5Val = md5.ComputeHash(stream);
+                stream.Close();
                 System.Text.StringBuilder md5Buf = new System.Text.StringBuilder();
                 for (int i = 0; i < md5Val.Length; i++)
                 {
