@@ -101,6 +101,7 @@ namespace Demo
         private void btnhelp_Click(object sender, EventArgs e) {
             FrmDataHelp frm = new FrmDataHelp();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #region 窗体事件

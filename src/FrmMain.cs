@@ -207,16 +207,19 @@ namespace Demo
         {
             FrmData myform = new FrmData();
             myform.ShowDialog();
+            myform.Dispose();
         }
         private void btnbuy_Click(object sender, EventArgs e)
         {
             FrmBuy myform = new FrmBuy();
             myform.ShowDialog();
+            myform.Dispose();
         }
         private void btnlogin_Click(object sender, EventArgs e)
         {
             FrmLogin myform = new FrmLogin(this);
             myform.ShowDialog();
+            myform.Dispose();
             if (iSoftState == -1 ||iSoftState == 2)
             {
                 this.Text = "talsaza<-免费版->(更多功能请付费购买)";
@@ -233,6 +236,7 @@ namespace Demo
         {
             FrmMainHelp myform = new FrmMainHelp();
             myform.ShowDialog();
+            myform.Dispose();
         }
         private void dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {

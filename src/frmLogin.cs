@@ -138,6 +138,7 @@ namespace Demo
         {
             FrmRegister f = new FrmRegister();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnloginexit_Click(object sender, EventArgs e)
@@ -157,6 +158,7 @@ namespace Demo
         {
             FrmChangePw f = new FrmChangePw();
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void FrmLogin_FormClosing(object sender, FormClosingEventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -48,12 +49,14 @@ namespace Demo.Tests
         {
             using (FrmMain frm = Ui.OpenMain())
             {
-                Form buy = Ui.Modal(() => Ui.Click(frm, "btnbuy"));
+                Image picture = null;
+                Form buy = Ui.Modal(() => Ui.Click(frm, "btnbuy"), inside: f => picture = Ui.Find<PictureBox>(f, "pictureBox1").Image);
                 Assert.IsType<FrmBuy>(buy);
-                Assert.NotNull(Ui.Find<PictureBox>(buy, "pictureBox1").Image);
-                Form help = Ui.Modal(() => Ui.Click(frm, "btnhelp"));
+                Assert.NotNull(picture);
+                string strHelp = null;
+                Form help = Ui.Modal(() => Ui.Click(frm, "btnhelp"), inside: f => strHelp = Ui.Find<TextBox>(f, "tbhelp").Text);
                 Assert.IsType<FrmMainHelp>(help);
-                Assert.Contains("查找", Ui.Find<TextBox>(help, "tbhelp").Text);
+                Assert.Contains("查找", strHelp);
             }
         }
 
