@@ -405,7 +405,7 @@ namespace Demo
             this.btnstop.Text = "停止";
             this.btnstop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnstop.UseVisualStyleBackColor = true;
-            this.btnstop.Click += new System.EventHandler(this.button2_Click);
+            this.btnstop.Click += new System.EventHandler(this.btnstop_Click);
             // 
             // btnstart
             // 
@@ -418,7 +418,7 @@ namespace Demo
             this.btnstart.Text = "查找";
             this.btnstart.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnstart.UseVisualStyleBackColor = true;
-            this.btnstart.Click += new System.EventHandler(this.button1_Click);
+            this.btnstart.Click += new System.EventHandler(this.btnstart_Click);
             // 
             // groupBox1
             // 

@@ -159,7 +159,7 @@ namespace Demo
             }
             InitLoad();
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void btnstart_Click(object sender, EventArgs e)
         {
             if (!CheckInput()) return;
             bIsStop = false;
@@ -196,7 +196,7 @@ namespace Demo
                 , isOnline
                 , iPageOffset);
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void btnstop_Click(object sender, EventArgs e)
         {
             bIsStop = true;
         }
