@@ -141,7 +141,7 @@ namespace Demo
         }
         private void chkRandom_CheckedChanged(object sender, EventArgs e)
         {
-            tbKey.Enabled = chkRandom.Checked == true ? false : true;
+            tbKey.Enabled = !chkRandom.Checked;
         }
         private int InsertLine(string strCmdTxt)
         {
@@ -170,7 +170,7 @@ namespace Demo
             sw.Reset();
             sw.Start();
             string strKey = tbKey.Text.Trim();
-            int selectStar = cmb1.SelectedIndex;
+            int selectStart = cmb1.SelectedIndex;
             int selectEnd = cmb2.SelectedIndex;
             int iPage1 = int.Parse(tbPage1.Text.Trim());
             int iPage2 = int.Parse(tbPage2.Text.Trim());
@@ -185,16 +185,16 @@ namespace Demo
             Funs_C myFuns = new Funs_C(this);
             
             iThreadCount = chkThread.Checked ? 20 : 1;
-            int iPageOffset = iThreadCount > (iPage2 - iPage1 + 1) ? (iPage2 - iPage1 + 1) : iThreadCount;
+            int iThCount = iThreadCount > (iPage2 - iPage1 + 1) ? (iPage2 - iPage1 + 1) : iThreadCount;
             myFuns.FindData(
                 strKey
                 , chkRandom.Checked
-                , selectStar
+                , selectStart
                 , selectEnd
                 , iPage1
                 , iPage2
                 , isOnline
-                , iPageOffset);
+                , iThCount);
         }
         private void btnstop_Click(object sender, EventArgs e)
         {
@@ -245,13 +245,13 @@ namespace Demo
             Funs_C myFuns = new Funs_C(this);
             DataGridViewCell dgv_shop_id = dgv.Rows[e.RowIndex].Cells["Col店id"];
             DataGridViewCell dgv_shop_name = dgv.Rows[e.RowIndex].Cells["Col店名"];
-            DataGridViewCell dgv_ww_id = dgv.Rows[e.RowIndex].Cells["Col旺旺名"];
+            DataGridViewCell dgv_ww_name = dgv.Rows[e.RowIndex].Cells["Col旺旺名"];
             DataGridViewCell dgv_url_link = dgv.Rows[e.RowIndex].Cells["Col链接"];
             DataGridViewCell dgv_key = dgv.Rows[e.RowIndex].Cells["Col关键字"];
             string strSQL = string.Format(strSQL_Insert
                 , "'" + EscapeSql(Convert.ToString(dgv_shop_id.Value)) + "'"
                 , EscapeSql(dgv_shop_name.Value.ToString())
-                , EscapeSql(dgv_ww_id.Value.ToString())
+                , EscapeSql(dgv_ww_name.Value.ToString())
                 , EscapeSql(dgv_url_link.Value.ToString())
                 , EscapeSql(dgv_key.Value.ToString())
                 , DateTime.Now.ToString()
@@ -260,7 +260,7 @@ namespace Demo
             {
                 case "Col对话":
                     dgv.Rows[e.RowIndex].DefaultCellStyle.BackColor = Color.Plum;
-                    myFuns.WangWangDlg(string.Format("aliim:sendmsg?&touid=cntaobao{0}&siteid=cntaobao", dgv_ww_id.Value.ToString()));
+                    myFuns.WangWangDlg(string.Format("aliim:sendmsg?&touid=cntaobao{0}&siteid=cntaobao", dgv_ww_name.Value.ToString()));
                     if (iSoftState == 1 && chkdlg.Checked)
                     {
                         if (InsertLine(strSQL) <= 0) stateinsert.Text = "写入联系过出错!";
@@ -322,7 +322,7 @@ namespace Demo
             DateTime tCurTime = Methods_C.GetTimeCur();
             string strSQL = string.Format(strSQL_OffLine, "离线", tCurTime.ToString("yyyy-MM-dd HH:mm:ss"), EscapeSql(strname));
             SQLHelper_C mySQL = new SQLHelper_C();
-            int res = mySQL.ExecuteNonQuery(strSQL);
+            mySQL.ExecuteNonQuery(strSQL);
         }
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
