@@ -454,7 +454,7 @@ namespace Demo
                 string strShopId = HttpFunHelper.Findstr(listShopCode[i], "\"},\"nid\":\".*?\"", "\"},\"nid\":\"", "\"");//店id
                 string strWangId = HttpFunHelper.Findstr(listShopCode[i], "{\"uid\":\".*?\"", "{\"uid\":\"", "\"");//旺旺id
                 string strShopName = HttpFunHelper.Findstr(listShopCode[i], "\"rawTitle\":\".*?\"", "\"rawTitle\":\"", "\"");//店铺名
-                string sStrWangName = HttpFunHelper.Findstr(listShopCode[i], "\"nick\":\".*?\"", "\"nick\":\"", "\"");//旺旺名
+                string strWangName = HttpFunHelper.Findstr(listShopCode[i], "\"nick\":\".*?\"", "\"nick\":\"", "\"");//旺旺名
                 // The shop link is built from the shop id rather than read from the page. For id
                 // 123 the host is "shop123".
                 string strShopUrl = string.Format("https://shop{0}.taobao.com", strShopId);//店铺链接
@@ -464,15 +464,14 @@ namespace Demo
                 // while the trim markers use the plain text.
                 string strPingjia = HttpFunHelper.Findstr(listShopCode[i], "{\\\\\"srn\\\\\":\\\\\".*?\\\\\",", "{\\\"srn\\\":\\\"", "\\\",");//评价数
                 string strGoodsCount = HttpFunHelper.Findstr(listShopCode[i], "\"procnt\":.*?,", "\"procnt\":", ",");
-                string strVSale = HttpFunHelper.Findstr(listShopCode[i], "\"totalsold\":.*?,", "\"totalsold\":", ",");//销量
+                string strSaleVol = HttpFunHelper.Findstr(listShopCode[i], "\"totalsold\":.*?,", "\"totalsold\":", ",");//销量
                 // The end marker includes the percent sign, so "99.5%" is stored as "99.5".
                 string strGoodcomment = HttpFunHelper.Findstr(listShopCode[i], "\"goodratePercent\":\".*?%\",", "\"goodratePercent\":\"", "%\",");//好评率
-                string strBuf = HttpFunHelper.Findstr(listShopCode[i], "卖家承诺", "", "");
                 // The flag is true whenever the phrase appears anywhere in the shop record.
-                bool IsXiaoBao = (HttpFunHelper.Findstr(listShopCode[i], "卖家承诺", "", "").Length > 0) ? true : false;//消保
+                bool bIsXiaobao = HttpFunHelper.Findstr(listShopCode[i], "卖家承诺", "", "").Length > 0;//消保
                 string strProvcity = HttpFunHelper.Findstr(listShopCode[i], "\"provcity\":\".*?\"", "\"provcity\":\"", "\"");//城市
-                Data_C data = new Data_C(strShopId, strWangId, strShopName, sStrWangName, strShopUrl, strXinyong,
-                    strPingjia, strGoodsCount, strVSale, strGoodcomment, IsXiaoBao, strProvcity, strKey);
+                Data_C data = new Data_C(strShopId, strWangId, strShopName, strWangName, strShopUrl, strXinyong,
+                    strPingjia, strGoodsCount, strSaleVol, strGoodcomment, bIsXiaobao, strProvcity, strKey);
                 listData.Add(data);
             }
             return listData;
