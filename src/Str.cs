@@ -902,7 +902,6 @@ namespace Demo
         {
             // A separate instance runs the contacted-seller lookups.
             Funs_C objFuns = new Funs_C();
-            string strWang = string.Empty;
             for (int i = 0; i < listData.Count; i++)
             {
                 try
@@ -928,8 +927,7 @@ namespace Demo
                         // Contacted sellers are highlighted only when iSoftState is 1.
                         if (FrmMain.iSoftState == 1)
                         {
-                            strWang = listData[i].strWangName;
-                            if (objFuns.FindWang(strWang) > 0)
+                            if (objFuns.FindWang(listData[i].strWangName) > 0)
                                 dgv.Rows[iRow].DefaultCellStyle.BackColor = Color.IndianRed;
                         }
                         dgv.Rows[iRow].Cells["Col旺旺名"].Value = listData[i].strWangName;
@@ -947,7 +945,7 @@ namespace Demo
                         dgv.Rows[iRow].Cells["Col对话"].Value = strBuf;
                     }));
                 }
-                catch (Exception e)
+                catch (Exception)
                 {
 
                 }
@@ -969,11 +967,11 @@ namespace Demo
 
             try
             {
-                Process reqProcess = Process.Start(startInfo);
+                Process.Start(startInfo);
                 // Pauses 500 ms between launches so that consecutive chat windows are spaced out.
                 Thread.Sleep(500);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Failures are only written to debug output, and the caller gets no error.
                 Debug.WriteLine("发起旺旺对话出错!");
@@ -990,10 +988,10 @@ namespace Demo
 
             try
             {
-                Process reqProcess = Process.Start(startInfo);
+                Process.Start(startInfo);
                 Thread.Sleep(500);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 Debug.WriteLine("发起QQ对话出错!");
             }
