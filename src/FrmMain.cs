@@ -255,7 +255,7 @@ namespace Demo
                 , EscapeSql(dgv_url_link.Value.ToString())
                 , EscapeSql(dgv_key.Value.ToString())
                 , DateTime.Now.ToString()
-                , Methods_C.DisposeDate(DateTime.Now.ToShortDateString()));
+                , Methods_C.DateToNumber(DateTime.Now.ToShortDateString()));
             switch (dgv.Columns[e.ColumnIndex].Name)
             {
                 case "Col对话":

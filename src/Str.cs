@@ -591,7 +591,7 @@ namespace Demo
         /// </summary>
         /// <param name="strDate">原始日期</param>
         /// <returns>处理后日期的数字</returns>
-        public static int DisposeDate(string strDate)
+        public static int DateToNumber(string strDate)
         {
             DateTime dtTime = DateTime.Parse(strDate);
             // The yyyyMMdd text read as a number equals year*10000 + month*100 + day, so comparing
