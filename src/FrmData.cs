@@ -108,16 +108,16 @@ namespace Demo
         private void dgvdlg_CellContentClick(object sender, DataGridViewCellEventArgs e) {
             // Header clicks arrive with RowIndex -1.
             if (e.RowIndex < 0) return;
-            Funs_C cs = new Funs_C();
-            DataGridViewCell c1 = dgvdlg.Rows[e.RowIndex].Cells[2];
-            DataGridViewCell c2 = dgvdlg.Rows[e.RowIndex].Cells[3];
+            Funs_C myFuns = new Funs_C();
+            DataGridViewCell dgv_ww_name = dgvdlg.Rows[e.RowIndex].Cells[2];
+            DataGridViewCell dgv_url_link = dgvdlg.Rows[e.RowIndex].Cells[3];
             // Matches on column names, which come from the DataTable built by strSQL_Select.
             switch(dgvdlg.Columns[e.ColumnIndex].Name) {
                 case "旺旺名":
-                    cs.WangWangDlg(string.Format("aliim:sendmsg?&touid=cntaobao{0}&siteid=cntaobao", c1.Value.ToString()));
+                    myFuns.WangWangDlg(string.Format("aliim:sendmsg?&touid=cntaobao{0}&siteid=cntaobao", dgv_ww_name.Value.ToString()));
                 break;
                 case "链接":
-                    Process.Start(c2.Value.ToString());
+                    Process.Start(dgv_url_link.Value.ToString());
                 break;
             }
         }
